@@ -6,6 +6,19 @@ using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
+[assembly: EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: EdmRelationshipAttribute("northwindEFModel", "EmployeesTerritories", "Employees", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(testlinq.Employees), "Territories", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(testlinq.Territories))]
+[assembly: EdmRelationshipAttribute("northwindEFModel", "FK_InternationalOrders_OrderID_OrderID", "Orders", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(testlinq.Orders), "InternationalOrders", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(testlinq.InternationalOrders), true)]
+[assembly: EdmRelationshipAttribute("northwindEFModel", "FK_OrderDetails_ProductID_ProductID", "Products", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(testlinq.Products), "OrderDetails", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(testlinq.OrderDetails), true)]
+[assembly: EdmRelationshipAttribute("northwindEFModel", "FK_Orders_CustomerID_CustomerID", "Customers", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(testlinq.Customers), "Orders", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(testlinq.Orders))]
+[assembly: EdmRelationshipAttribute("northwindEFModel", "FK_Products_CategoryID_CategoryID", "Categories", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(testlinq.Categories), "Products", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(testlinq.Products))]
+[assembly: EdmRelationshipAttribute("northwindEFModel", "FK_Products_SupplierID_SupplierID", "Suppliers", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(testlinq.Suppliers), "Products", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(testlinq.Products))]
+[assembly: EdmRelationshipAttribute("northwindEFModel", "FK_Territories_RegionID_RegionID", "Regions", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(testlinq.Regions), "Territories", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(testlinq.Territories))]
+
+#endregion
+
 namespace testlinq
 {
     #region Entities
@@ -945,6 +958,169 @@ namespace testlinq
                 }
             }
         }
+
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="northwindEFModel", Name="OrderDetails")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class OrderDetails : EntityObject
+    {
+        #region Factory Method
+    
+        /// <summary>
+        /// Create a new OrderDetails object.
+        /// </summary>
+        /// <param name="orderID">Initial value of the OrderID property.</param>
+        /// <param name="productID">Initial value of the ProductID property.</param>
+        public static OrderDetails CreateOrderDetails(global::System.Int64 orderID, global::System.Int64 productID)
+        {
+            OrderDetails orderDetails = new OrderDetails();
+            orderDetails.OrderID = orderID;
+            orderDetails.ProductID = productID;
+            return orderDetails;
+        }
+
+        #endregion
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int64 OrderID
+        {
+            get
+            {
+                return _OrderID;
+            }
+            set
+            {
+                this.ReportPropertyChanging("OrderID");
+                _OrderID = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("OrderID");
+            }
+        }
+        private global::System.Int64 _OrderID;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int64 ProductID
+        {
+            get
+            {
+                return _ProductID;
+            }
+            set
+            {
+                this.ReportPropertyChanging("ProductID");
+                _ProductID = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("ProductID");
+            }
+        }
+        private global::System.Int64 _ProductID;
+
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="northwindEFModel", Name="Orders")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class Orders : EntityObject
+    {
+        #region Factory Method
+    
+        /// <summary>
+        /// Create a new Orders object.
+        /// </summary>
+        /// <param name="orderID">Initial value of the OrderID property.</param>
+        public static Orders CreateOrders(global::System.Int64 orderID)
+        {
+            Orders orders = new Orders();
+            orders.OrderID = orderID;
+            return orders;
+        }
+
+        #endregion
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int64 OrderID
+        {
+            get
+            {
+                return _OrderID;
+            }
+            set
+            {
+                this.ReportPropertyChanging("OrderID");
+                _OrderID = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("OrderID");
+            }
+        }
+        private global::System.Int64 _OrderID;
+
+        #endregion
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="northwindEFModel", Name="PreviousEmployees")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class PreviousEmployees : EntityObject
+    {
+        #region Factory Method
+    
+        /// <summary>
+        /// Create a new PreviousEmployees object.
+        /// </summary>
+        /// <param name="employeeID">Initial value of the EmployeeID property.</param>
+        public static PreviousEmployees CreatePreviousEmployees(global::System.Int64 employeeID)
+        {
+            PreviousEmployees previousEmployees = new PreviousEmployees();
+            previousEmployees.EmployeeID = employeeID;
+            return previousEmployees;
+        }
+
+        #endregion
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int64 EmployeeID
+        {
+            get
+            {
+                return _EmployeeID;
+            }
+            set
+            {
+                this.ReportPropertyChanging("EmployeeID");
+                _EmployeeID = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("EmployeeID");
+            }
+        }
+        private global::System.Int64 _EmployeeID;
 
         #endregion
     }
