@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.EntityClient;
+using System.Data.Objects;
 using System.IO;
 using System.Linq;
 using System.Runtime.Serialization;
@@ -87,7 +88,7 @@ namespace testlinq.Tests
                     string[] parts = set.Split('.');
                     Assert.Equal(expected, context.CreateQuery<long>(string.Format(
                         "SELECT VALUE e.{1} FROM northwindEFEntities.{0} AS e WHERE e.{1} > @low AND e.{1} < 30 ORDER BY e.{1} DESC", parts[0], parts[1]),
-                        new System.Data.Objects.ObjectParameter("low", 21L)).ToArray());
+                        new ObjectParameter("low", 21L)).ToArray());
                 }
                 Assert.Equal("Customer 22", context.CreateQuery<Customers>("SELECT VALUE c FROM northwindEFEntities.Customers AS c WHERE c.CustomerID = 'C22'").Single().CompanyName);
             }

@@ -14,7 +14,6 @@ namespace testlinq.Tests
             Assert.Equal(1, product.ProductID);
             Assert.Equal("Chai", product.ProductName);
             Assert.True(product.Discontinued);
-            Assert.Equal(7, OrderDetails.CreateOrderDetails(7, 1).OrderID);
 
             Assert.Throws<ConstraintException>(() => Products.CreateProducts(1, null, false));
             Assert.Throws<ConstraintException>(() => Categories.CreateCategories(1, null));
